@@ -115,7 +115,7 @@ namespace NCServer
                     var shifts = db.GetCollection<Shift>("shifts");
 
                     shifts.EnsureIndex(x => x.id);
-                    var s = shifts.FindOne(x => x.finished.Equals(false));
+                    var s = shifts.FindOne(x => x.finished == false);
                     if (s != null)
                     {
                         this.currentShift = s;
@@ -212,7 +212,7 @@ namespace NCServer
                         shifts.EnsureIndex(x => x.id);
                         // The open shift is the first record with finished false. If there is
                         // none, the in-memory shift is inserted instead of updated.
-                        var s = shifts.FindOne(x => x.finished.Equals(false));
+                        var s = shifts.FindOne(x => x.finished == false);
                         if (s != null)
                         {
                             shifts.Update(this.currentShift);
@@ -519,6 +519,7 @@ namespace NCServer
                 catch(Exception )
                 {
                     MessageBox.Show("Error serializing settings data");
+                    return;
                 }
                 if (!SaveSettings(json))
                 {
