@@ -32,8 +32,7 @@ namespace NCServer.Tests
         public static Form1 Start()
         {
             var f = new Form1();
-            f.Show();
-            Application.DoEvents();
+            Assert.Empty(Dialog(() => { f.Show(); Application.DoEvents(); }, d => d.Close()));
             return f;
         }
 
@@ -56,17 +55,20 @@ namespace NCServer.Tests
         public static List<Form> Dialog(Action open, Action<Form> act)
         {
             var dialogs = new List<Form>();
+            Exception error = null;
             var t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
                 var d = Application.OpenForms.Cast<Form>().LastOrDefault(x => !(x is Form1) && x.Visible);
                 if (d == null || dialogs.Contains(d)) return;
                 dialogs.Add(d);
-                act(d);
+                try { act(d); }
+                catch (Exception ex) { error = ex; d.Close(); }
             };
             t.Start();
             open();
             t.Stop();
+            if (error != null) throw error;
             return dialogs;
         }
 
