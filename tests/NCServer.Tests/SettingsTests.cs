@@ -59,14 +59,16 @@ namespace NCServer.Tests
             Stop(f);
         }
 
-        [Fact]
-        public void APriceThatDoesNotParseIsRefusedAndNotSaved()
+        [Theory]
+        [InlineData("20", "six")]
+        [InlineData("twenty", "6.00")]
+        public void ACountOrPriceThatDoesNotParseIsRefusedAndNotSaved(string computers, string price)
         {
             Clean();
             var f = Start();
             var shown = Dialog(() => Call(f, "picSettings_Click", null, null), d =>
             {
-                if (d is Settings) Fill(d, "20", "PC-", "six", "");
+                if (d is Settings) Fill(d, computers, "PC-", price, "");
                 else Press(d, "OK");
             });
             var message = shown[1].GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(x => x.GetValue(shown[1]) as string);
