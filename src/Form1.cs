@@ -80,12 +80,12 @@ namespace NCServer
                 var name = namesPrefix +
                 token;
 
-                var pclist = new ListViewItem(name)
+                var item = new ListViewItem(name)
                 {
                     Name = token,
                     ImageIndex = 0
                 };
-                listView1.Items.Add(pclist);
+                listView1.Items.Add(item);
 
                 var pc = new ClientPC();
                 pc.id = token;
@@ -436,18 +436,18 @@ namespace NCServer
             {
                 curselPC.end = DateTime.Now;
                 var ss = curselPC.GetSumString(priceperhour);
-                var of = new EndForm();
+                var endForm = new EndForm();
                 float fp = 0.0f;
                 // The amount is parsed back from the display string. If parsing fails, fp is 0 and
                 // 0 is added to the shift.
                 float.TryParse(ss, out fp);
-                of.SetTotal(fp);
-                of.Text = curselPC.name;
-                of.ShowDialog();
+                endForm.SetTotal(fp);
+                endForm.Text = curselPC.name;
+                endForm.ShowDialog();
 
                 // Only a confirmed payment frees the station and adds to the shift total.
                 // Otherwise the station returns to running.
-                if (of.boolOK)
+                if (endForm.boolOK)
                 {
                     bStop.Enabled = false; //station not used
                     curselPC.state = 0;
@@ -483,9 +483,9 @@ namespace NCServer
             // An empty password skips the login prompt.
             if (password != "")
             {
-                Login sp = new Login();
-                sp.ShowDialog();
-                if(sp.password != password)
+                Login login = new Login();
+                login.ShowDialog();
+                if(login.password != password)
                 {
                     return;
                 }
@@ -672,9 +672,9 @@ namespace NCServer
         {
             if (password != "")
             {
-                Login sp = new Login();
-                sp.ShowDialog();
-                if (sp.password != password)
+                Login login = new Login();
+                login.ShowDialog();
+                if (login.password != password)
                 {
                     return;
                 }
