@@ -495,7 +495,7 @@ namespace NCServer
             dlg.Controls["textComputers"].Text = pccount.ToString();
             dlg.Controls["textPrefix"].Text = namesPrefix;
             dlg.Controls["textPrice"].Text = priceperhour.ToString("0.00");
-            dlg.Controls["textPassword"].Text = password.ToString();
+            dlg.Controls["textPassword"].Text = password;
             dlg.ShowDialog();
             if (dlg.save)
             {
@@ -589,11 +589,11 @@ namespace NCServer
         {
             // Esc ends the selected session and Enter starts it, each only while its button is
             // enabled.
-            if (e.KeyChar == (char)27 && bStop.Enabled)
+            if (e.KeyChar == (char)Keys.Escape && bStop.Enabled)
             {
                 onEnd();
             }
-            if (e.KeyChar == (char)13 && bStart.Enabled)
+            if (e.KeyChar == (char)Keys.Enter && bStart.Enabled)
             {
                 onStart();
             }
@@ -634,7 +634,7 @@ namespace NCServer
         }
         private void listView2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)27 && bStop.Enabled)
+            if (e.KeyChar == (char)Keys.Escape && bStop.Enabled)
             {
                 onEnd();
             }
