@@ -511,7 +511,7 @@ namespace NCServer
                 try
                 {
                     json = JsonConvert.SerializeObject(set);
-                    // The count is parsed only so that one LoadSettings can't read is not saved.
+                    // Parsed only to refuse a count that LoadSettings could not read.
                     Int32.Parse(dlg.Controls["textComputers"].Text);
                     priceperhour = float.Parse(dlg.Controls["textPrice"].Text);
                     // Count and prefix are saved to the file but not applied here. They take
